@@ -1,4 +1,3 @@
-using Melverel.MB.BusinessObject;
 using System;
 using System.Windows.Forms;
 
